@@ -29,7 +29,7 @@ namespace InfocenterReader
             ms = new MemoryStream(Convert.FromBase64String(buff));
             fileLength = (new BinaryReader(ms, System.Text.Encoding.ASCII)).ReadInt32();
             bzStream = new BZip2InputStream(ms);
-            data = new byte[checked(fileLength - 1 + 1)];
+            data = new byte[fileLength];
             bzStream.Read(data, 0, data.Length);
             bzStream.Close();
             ms.Close();
